@@ -1,0 +1,164 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace textFileDividerSimple
+{
+	public partial class frmtextFileDividerSimple
+	{
+		/// <summary>
+		/// 終了ボタンクリック時の操作
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		/// <remarks></remarks>
+		private void btnEnd_Click(object sender, System.EventArgs e)
+		{
+			ProjectData.EndApp();
+		}
+
+		/// <summary>
+		/// ファイル分割ボタンクリック時の操作
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void btnRun_Click(object sender, System.EventArgs e)
+		{
+			int i;
+			int k;
+
+			System.IO.StreamReader objIN;
+			System.IO.StreamWriter objOUT = null;
+			// Starting the counter at 10000, above the selector's maximum of 1000, makes the first
+			// loop pass open text1.txt before any line is written, so objOUT is never null at
+			// WriteLine.
+			k = 10000;
+			string strRec;
+			i = 1;
+			string f;
+			f = "";
+
+			try {
+				//入力チェック
+				if (!IsOkFileName(txtOutFileName.Text)) {
+					Interaction.MsgBox("入力ファイル名（フルパス）が正しくありません。。", MsgBoxStyle.OkOnly, null);
+					txtOutFileName.Focus();
+					return;
+				}
+				if (!System.IO.File.Exists(txtOutFileName.Text)) {
+					Interaction.MsgBox("ファイルが存在しません。", MsgBoxStyle.OkOnly, null);
+					txtOutFileName.Focus();
+					return;
+				}
+				if (txtOutFolder.Text.Trim() == "") {
+					Interaction.MsgBox("出力フォルダが入力されていません。", MsgBoxStyle.OkOnly, null);
+					txtOutFolder.Focus();
+					return;
+				}
+
+				f = System.IO.Path.GetDirectoryName(txtOutFileName.Text) + "\\" + txtOutFolder.Text;
+				if (!IsOkFileName(f)) {
+					Interaction.MsgBox("出力フォルダが正しくありません。。", MsgBoxStyle.OkOnly, null);
+					txtOutFolder.Focus();
+					return;
+				}
+
+				if (Interaction.MsgBox("ﾌｧｲﾙを分割します。よろしいですか？\r\n", MsgBoxStyle.OkCancel, null) == MsgBoxResult.Cancel) {
+					return;
+				}
+
+				//1,ファイルオープン
+				objIN = new System.IO.StreamReader(txtOutFileName.Text, System.Text.Encoding.GetEncoding("Shift-jis"));
+				//出力フォルダーの作成
+				System.IO.Directory.CreateDirectory(f);
+
+
+				// An empty input never enters the loop, so no part file is created and the folder
+				// is left empty.
+				while (objIN.Peek() != -1) {
+					// A new part starts once the current one holds nmLineSu.Value lines; with 15
+					// lines per part, a 40-line input gives text1 and text2 with 15 lines each and
+					// text3 with 10.
+					if (k >= nmLineSu.Value) {
+						//出力ファイルオープン
+						if (objOUT != null) {
+							objOUT.Close();
+							objOUT = null;
+						}
+						// Existing parts with the same number are overwritten, not appended to;
+						// stale higher-numbered parts from an earlier run stay.
+						objOUT = new System.IO.StreamWriter(f + "\\text" + Conversions.ToString(i)
+							+ ".txt", false, System.Text.Encoding.GetEncoding("Shift-jis"));
+						i += 1;
+						//ｶｳﾝﾀの初期化
+						k = 0;
+					}
+
+
+					//3,1行読込
+					strRec = objIN.ReadLine();
+
+					//4,出力ﾌｧｲﾙに書込む
+
+					objOUT.WriteLine(strRec);
+					//5,出力ｶｳﾝﾀの加算
+					k += 1;
+				}
+				//8,入力ﾌｧｲﾙｸﾛｰｽﾞ
+				objIN.Close();
+				objIN = null;
+				//出力ﾌｧｲﾙｸﾛｰｽﾞ
+				if (objOUT != null) {
+					objOUT.Close();
+					objOUT = null;
+				}
+
+				Interaction.MsgBox("処理が終わりました。", MsgBoxStyle.OkOnly, "確認");
+			} catch (System.Exception ex) {
+				ProjectData.SetProjectError(ex);
+				//エラー処理
+				Interaction.MsgBox("予期せぬエラーが発生しました。", MsgBoxStyle.OkOnly, "エラー");
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		/// <summary>
+		/// 参照ボタンクリック時の操作
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void btnRef_Click(object sender, System.EventArgs e)
+		{
+			// If the dialog is cancelled, FileName keeps its previous value, which is copied back
+			// into the box.
+			dlgOpenFile.ShowDialog();
+			txtOutFileName.Text = dlgOpenFile.FileName;
+
+		}
+
+		/// <summary>
+		/// ファイルネームの妥当性をチェック
+		/// </summary>
+		/// <param name="strFileName"></param>
+		/// <returns></returns>
+		bool IsOkFileName(string strFileName)
+		{
+			try {
+				string f;
+				// Only an exception from GetFileName counts as invalid; the file itself is neither
+				// opened nor required to exist here.
+				f = System.IO.Path.GetFileName(strFileName);
+
+			} catch (System.Exception ex) {
+				ProjectData.SetProjectError(ex);
+				ProjectData.ClearProjectError();
+				return false;
+			}
+			return true;
+		}
+
+		private void btnHelp_Click(object sender, System.EventArgs e)
+		{
+			textFileDividerSimple.My.MyProject.Forms.AboutBox.ShowDialog();
+		}
+	}
+}
