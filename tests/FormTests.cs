@@ -100,13 +100,14 @@ namespace textFileDividerSimple.Tests
 		public void ChecksStopTheSplitAndWriteNothing()
 		{
 			string input = Input(3);
-			var reply = System.Windows.Forms.DialogResult.Cancel;
+			var cancel = System.Windows.Forms.DialogResult.Cancel;
+			var reply = cancel;
 			Answer(box => box.DialogResult = reply);
 			var cases = new[] {
 				// 存在しない入力、空の出力フォルダ、確認でキャンセル、出力フォルダが作れない
-				new { File = input + "x", Folder = "Temp", Reply = reply, Focused = (System.Windows.Forms.Control)form.txtOutFileName, Boxes = new[] { "textFileDividerSimple" } },
-				new { File = input, Folder = " ", Reply = reply, Focused = (System.Windows.Forms.Control)form.txtOutFolder, Boxes = new[] { "textFileDividerSimple" } },
-				new { File = input, Folder = "Temp", Reply = reply, Focused = (System.Windows.Forms.Control)form.btnRun, Boxes = new[] { "textFileDividerSimple" } },
+				new { File = input + "x", Folder = "Temp", Reply = cancel, Focused = (System.Windows.Forms.Control)form.txtOutFileName, Boxes = new[] { "textFileDividerSimple" } },
+				new { File = input, Folder = " ", Reply = cancel, Focused = (System.Windows.Forms.Control)form.txtOutFolder, Boxes = new[] { "textFileDividerSimple" } },
+				new { File = input, Folder = "Temp", Reply = cancel, Focused = (System.Windows.Forms.Control)form.btnRun, Boxes = new[] { "textFileDividerSimple" } },
 				new { File = input, Folder = "入力.txt", Reply = System.Windows.Forms.DialogResult.OK, Focused = (System.Windows.Forms.Control)form.btnRun, Boxes = new[] { "textFileDividerSimple", "エラー" } },
 			};
 			foreach (var c in cases) {
