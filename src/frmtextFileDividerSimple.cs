@@ -26,7 +26,7 @@ namespace textFileDividerSimple
 			int i;
 			int k;
 
-			System.IO.StreamReader objIN;
+			System.IO.StreamReader objIN = null;
 			System.IO.StreamWriter objOUT = null;
 			// Starting the counter at 10000, above the selector's maximum of 1000, makes the first
 			// loop pass open text1.txt before any line is written, so objOUT is never null at
@@ -116,6 +116,16 @@ namespace textFileDividerSimple
 			} catch (System.Exception ex) {
 				ProjectData.SetProjectError(ex);
 				//エラー処理
+				//入出力ﾌｧｲﾙｸﾛｰｽﾞ（出力の書込みに失敗しても閉じる）
+				if (objIN != null) {
+					objIN.Close();
+				}
+				if (objOUT != null) {
+					try {
+						objOUT.Close();
+					} catch (System.IO.IOException) {
+					}
+				}
 				Interaction.MsgBox("予期せぬエラーが発生しました。", MsgBoxStyle.OkOnly, "エラー");
 				ProjectData.ClearProjectError();
 			}
@@ -128,10 +138,10 @@ namespace textFileDividerSimple
 		/// <param name="e"></param>
 		private void btnRef_Click(object sender, System.EventArgs e)
 		{
-			// If the dialog is cancelled, FileName keeps its previous value, which is copied back
-			// into the box.
-			dlgOpenFile.ShowDialog();
-			txtOutFileName.Text = dlgOpenFile.FileName;
+			// If the dialog is cancelled, the box keeps what it holds.
+			if (dlgOpenFile.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+				txtOutFileName.Text = dlgOpenFile.FileName;
+			}
 
 		}
 
