@@ -39,7 +39,7 @@ namespace textFileDividerSimple
 		private void InitializeComponent()
 		{
 			var resources = new System.ComponentModel.ComponentResourceManager(typeof(frmtextFileDividerSimple));
-			this.txtOutFileName = new System.Windows.Forms.TextBox();
+			this.txtInputFileName = new System.Windows.Forms.TextBox();
 			this.btnRef = new System.Windows.Forms.Button();
 			this.btnRun = new System.Windows.Forms.Button();
 			this.btnEnd = new System.Windows.Forms.Button();
@@ -53,12 +53,12 @@ namespace textFileDividerSimple
 			((System.ComponentModel.ISupportInitialize)this.nmLineSu).BeginInit();
 			this.SuspendLayout();
 			//
-			//txtOutFileName
+			//txtInputFileName
 			//
-			this.txtOutFileName.Location = new System.Drawing.Point(14, 37);
-			this.txtOutFileName.Name = "txtOutFileName";
-			this.txtOutFileName.Size = new System.Drawing.Size(411, 19);
-			this.txtOutFileName.TabIndex = 0;
+			this.txtInputFileName.Location = new System.Drawing.Point(14, 37);
+			this.txtInputFileName.Name = "txtInputFileName";
+			this.txtInputFileName.Size = new System.Drawing.Size(411, 19);
+			this.txtInputFileName.TabIndex = 0;
 			//
 			//btnRef
 			//
@@ -166,7 +166,7 @@ namespace textFileDividerSimple
 			this.Controls.Add(this.btnEnd);
 			this.Controls.Add(this.btnRun);
 			this.Controls.Add(this.btnRef);
-			this.Controls.Add(this.txtOutFileName);
+			this.Controls.Add(this.txtInputFileName);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
 			this.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
 			this.Name = "frmtextFileDividerSimple";
@@ -177,12 +177,12 @@ namespace textFileDividerSimple
 			this.PerformLayout();
 		}
 
-		internal virtual System.Windows.Forms.TextBox txtOutFileName {
-			get { return _txtOutFileName; }
+		internal virtual System.Windows.Forms.TextBox txtInputFileName {
+			get { return _txtInputFileName; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			set { _txtOutFileName = value; }
+			set { _txtInputFileName = value; }
 		}
-		private System.Windows.Forms.TextBox _txtOutFileName;
+		private System.Windows.Forms.TextBox _txtInputFileName;
 		internal virtual System.Windows.Forms.Button btnRef {
 			get { return _btnRef; }
 			[MethodImpl(MethodImplOptions.Synchronized)]

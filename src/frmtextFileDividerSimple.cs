@@ -39,14 +39,14 @@ namespace textFileDividerSimple
 
 			try {
 				//入力チェック
-				if (!IsOkFileName(txtOutFileName.Text)) {
+				if (!IsOkFileName(txtInputFileName.Text)) {
 					Interaction.MsgBox("入力ファイル名（フルパス）が正しくありません。。", MsgBoxStyle.OkOnly, null);
-					txtOutFileName.Focus();
+					txtInputFileName.Focus();
 					return;
 				}
-				if (!System.IO.File.Exists(txtOutFileName.Text)) {
+				if (!System.IO.File.Exists(txtInputFileName.Text)) {
 					Interaction.MsgBox("ファイルが存在しません。", MsgBoxStyle.OkOnly, null);
-					txtOutFileName.Focus();
+					txtInputFileName.Focus();
 					return;
 				}
 				if (txtOutFolder.Text.Trim() == "") {
@@ -55,7 +55,7 @@ namespace textFileDividerSimple
 					return;
 				}
 
-				f = System.IO.Path.GetDirectoryName(txtOutFileName.Text) + "\\" + txtOutFolder.Text;
+				f = System.IO.Path.GetDirectoryName(txtInputFileName.Text) + "\\" + txtOutFolder.Text;
 				if (!IsOkFileName(f)) {
 					Interaction.MsgBox("出力フォルダが正しくありません。。", MsgBoxStyle.OkOnly, null);
 					txtOutFolder.Focus();
@@ -67,7 +67,7 @@ namespace textFileDividerSimple
 				}
 
 				//1,ファイルオープン
-				objIN = new System.IO.StreamReader(txtOutFileName.Text, System.Text.Encoding.GetEncoding("Shift-jis"));
+				objIN = new System.IO.StreamReader(txtInputFileName.Text, System.Text.Encoding.GetEncoding("Shift-jis"));
 				//出力フォルダーの作成
 				System.IO.Directory.CreateDirectory(f);
 
@@ -140,7 +140,7 @@ namespace textFileDividerSimple
 		{
 			// If the dialog is cancelled, the box keeps what it holds.
 			if (dlgOpenFile.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-				txtOutFileName.Text = dlgOpenFile.FileName;
+				txtInputFileName.Text = dlgOpenFile.FileName;
 			}
 
 		}

@@ -83,7 +83,7 @@ namespace textFileDividerSimple.Tests
 		[Fact]
 		public void SplitWritesPartsOfTheChosenLineCount()
 		{
-			form.txtOutFileName.Text = Input(40);
+			form.txtInputFileName.Text = Input(40);
 			Answer(box => box.DialogResult = System.Windows.Forms.DialogResult.OK);
 			form.btnRun.PerformClick();
 
@@ -93,7 +93,7 @@ namespace textFileDividerSimple.Tests
 			Assert.Equal(new[] { "text1.txt", "text2.txt", "text3.txt" }, System.Array.ConvertAll(parts, System.IO.Path.GetFileName));
 			string[][] lines = System.Array.ConvertAll(parts, part => System.IO.File.ReadAllLines(part, sjis));
 			Assert.Equal(new[] { 15, 15, 10 }, System.Array.ConvertAll(lines, part => part.Length));
-			Assert.Equal(System.IO.File.ReadAllLines(form.txtOutFileName.Text, sjis), System.Linq.Enumerable.SelectMany(lines, part => part));
+			Assert.Equal(System.IO.File.ReadAllLines(form.txtInputFileName.Text, sjis), System.Linq.Enumerable.SelectMany(lines, part => part));
 		}
 
 		[Fact]
@@ -105,7 +105,7 @@ namespace textFileDividerSimple.Tests
 			Answer(box => box.DialogResult = reply);
 			var cases = new[] {
 				// 存在しない入力、空の出力フォルダ、確認でキャンセル、出力フォルダが作れない
-				new { File = input + "x", Folder = "Temp", Reply = cancel, Focused = (System.Windows.Forms.Control)form.txtOutFileName, Boxes = new[] { "textFileDividerSimple" } },
+				new { File = input + "x", Folder = "Temp", Reply = cancel, Focused = (System.Windows.Forms.Control)form.txtInputFileName, Boxes = new[] { "textFileDividerSimple" } },
 				new { File = input, Folder = " ", Reply = cancel, Focused = (System.Windows.Forms.Control)form.txtOutFolder, Boxes = new[] { "textFileDividerSimple" } },
 				new { File = input, Folder = "Temp", Reply = cancel, Focused = (System.Windows.Forms.Control)form.btnRun, Boxes = new[] { "textFileDividerSimple" } },
 				new { File = input, Folder = "入力.txt", Reply = System.Windows.Forms.DialogResult.OK, Focused = (System.Windows.Forms.Control)form.btnRun, Boxes = new[] { "textFileDividerSimple", "エラー" } },
@@ -113,7 +113,7 @@ namespace textFileDividerSimple.Tests
 			foreach (var c in cases) {
 				boxes.Clear();
 				reply = c.Reply;
-				form.txtOutFileName.Text = c.File;
+				form.txtInputFileName.Text = c.File;
 				form.txtOutFolder.Text = c.Folder;
 				form.btnRun.Focus();
 				form.btnRun.PerformClick();
@@ -132,7 +132,7 @@ namespace textFileDividerSimple.Tests
 			form.btnRef.PerformClick();
 
 			Assert.Single(boxes);
-			Assert.Equal(input, form.txtOutFileName.Text);
+			Assert.Equal(input, form.txtInputFileName.Text);
 		}
 
 		[Fact]
