@@ -34,8 +34,8 @@ namespace textFileDividerSimple
 			k = 10000;
 			string strRec;
 			i = 1;
-			string f;
-			f = "";
+			string strOutFolder;
+			strOutFolder = "";
 
 			try {
 				//入力チェック
@@ -55,8 +55,8 @@ namespace textFileDividerSimple
 					return;
 				}
 
-				f = System.IO.Path.GetDirectoryName(txtInputFileName.Text) + "\\" + txtOutFolder.Text;
-				if (!IsOkFileName(f)) {
+				strOutFolder = System.IO.Path.GetDirectoryName(txtInputFileName.Text) + "\\" + txtOutFolder.Text;
+				if (!IsOkFileName(strOutFolder)) {
 					Interaction.MsgBox("出力フォルダが正しくありません。。", MsgBoxStyle.OkOnly, null);
 					txtOutFolder.Focus();
 					return;
@@ -69,7 +69,7 @@ namespace textFileDividerSimple
 				//1,ファイルオープン
 				objIN = new System.IO.StreamReader(txtInputFileName.Text, System.Text.Encoding.GetEncoding("Shift-jis"));
 				//出力フォルダーの作成
-				System.IO.Directory.CreateDirectory(f);
+				System.IO.Directory.CreateDirectory(strOutFolder);
 
 
 				// An empty input never enters the loop, so no part file is created and the folder
@@ -86,7 +86,7 @@ namespace textFileDividerSimple
 						}
 						// Existing parts with the same number are overwritten, not appended to;
 						// stale higher-numbered parts from an earlier run stay.
-						objOUT = new System.IO.StreamWriter(f + "\\text" + Conversions.ToString(i)
+						objOUT = new System.IO.StreamWriter(strOutFolder + "\\text" + Conversions.ToString(i)
 							+ ".txt", false, System.Text.Encoding.GetEncoding("Shift-jis"));
 						i += 1;
 						//ｶｳﾝﾀの初期化
