@@ -153,10 +153,9 @@ namespace textFileDividerSimple
 		bool IsOkFileName(string strFileName)
 		{
 			try {
-				string f;
 				// Only an exception from GetFileName counts as invalid; the file itself is neither
 				// opened nor required to exist here.
-				f = System.IO.Path.GetFileName(strFileName);
+				System.IO.Path.GetFileName(strFileName);
 
 			} catch (System.Exception ex) {
 				ProjectData.SetProjectError(ex);
